@@ -1,6 +1,4 @@
-using System;
 using System.Drawing;
-using System.Windows.Forms;
 using Xunit;
 
 namespace ColorSlider.Tests
@@ -11,7 +9,6 @@ namespace ColorSlider.Tests
 		public void SampleColorsPaintTheirParts()
 		{
 			CtlColorPreview preview = new CtlColorPreview();
-			Func<string, Control> part = delegate(string name) { return preview.Controls.Find(name, true)[0]; };
 
 			preview.SampleBackColor = Color.Ivory;
 			preview.SampleBorderColor = Color.Navy;
@@ -25,16 +22,16 @@ namespace ColorSlider.Tests
 
 			Assert.Equal(Color.Ivory, preview.BackColor);
 			foreach (string name in new string[] { "lbP", "lbLink", "lbHover", "lbNormal" })
-				Assert.Equal(Color.Ivory, part(name).BackColor);
+				Assert.Equal(Color.Ivory, CtlColorSwatchTests.Part(preview, name).BackColor);
 			foreach (string name in new string[] { "pnlH1", "pnlH2", "pnlP" })
-				Assert.Equal(Color.Navy, part(name).BackColor);
-			Assert.Equal(Color.Maroon, part("lbH1").BackColor);
-			Assert.Equal(Color.Gold, part("lbH1").ForeColor);
-			Assert.Equal(Color.Olive, part("lbH2").BackColor);
-			Assert.Equal(Color.Pink, part("lbH2").ForeColor);
-			Assert.Equal(Color.Blue, part("lbLink").ForeColor);
-			Assert.Equal(Color.Red, part("lbHover").ForeColor);
-			Assert.Equal(Color.Black, part("lbNormal").ForeColor);
+				Assert.Equal(Color.Navy, CtlColorSwatchTests.Part(preview, name).BackColor);
+			Assert.Equal(Color.Maroon, CtlColorSwatchTests.Part(preview, "lbH1").BackColor);
+			Assert.Equal(Color.Gold, CtlColorSwatchTests.Part(preview, "lbH1").ForeColor);
+			Assert.Equal(Color.Olive, CtlColorSwatchTests.Part(preview, "lbH2").BackColor);
+			Assert.Equal(Color.Pink, CtlColorSwatchTests.Part(preview, "lbH2").ForeColor);
+			Assert.Equal(Color.Blue, CtlColorSwatchTests.Part(preview, "lbLink").ForeColor);
+			Assert.Equal(Color.Red, CtlColorSwatchTests.Part(preview, "lbHover").ForeColor);
+			Assert.Equal(Color.Black, CtlColorSwatchTests.Part(preview, "lbNormal").ForeColor);
 
 			Assert.Equal(Color.Ivory, preview.SampleBackColor);
 			Assert.Equal(Color.Navy, preview.SampleBorderColor);

@@ -8,7 +8,7 @@ namespace ColorSlider.Tests
 {
 	public class CtlColorSwatchTests
 	{
-		private static Control Part(Control control, string name)
+		internal static Control Part(Control control, string name)
 		{
 			return control.Controls.Find(name, true)[0];
 		}
