@@ -32,8 +32,8 @@ namespace ColorSlider
 		}
 
 		/// <summary>
-		/// All four sample labels sit on lbP, which covers pnlP except a one-pixel edge. So they
-		/// all take the page colour here, and pnlP's edge keeps the border colour.
+		/// lbLink, lbHover and lbNormal sit over lbP, which covers pnlP except a one-pixel edge. So
+		/// all four take the page colour here, and pnlP's edge keeps the border colour.
 		/// </summary>
 		public Color SampleBackColor 
 		{
